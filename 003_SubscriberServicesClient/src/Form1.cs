@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Configuration;
 using System.ServiceModel;
 using System.ServiceModel.Configuration;
+using System.Threading;
 using System.Windows.Forms;
 
 namespace SubscriberServicesClient
@@ -109,10 +110,14 @@ namespace SubscriberServicesClient
         }
 
         /// <summary>
-        /// Shows the call's result, or why it failed, on the status line.
+        /// Shows the call's result, or why it failed, on the status line. The call runs without the
+        /// window's synchronization context: under Mono, a WCF call made with it sometimes waits
+        /// for the blocked UI thread until the call times out.
         /// </summary>
         private void Run(Func<string> call)
         {
+            var context = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
             try
             {
                 lblStatus.Text = call();
@@ -124,6 +129,10 @@ namespace SubscriberServicesClient
             catch (Exception ex)
             {
                 lblStatus.Text = ex.Message;
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(context);
             }
         }
 
