@@ -30,7 +30,7 @@ namespace SubscriberServices.Tests
 
         public string Text
         {
-            get { return Encoding.UTF8.GetString(Written.ToArray()).TrimStart('\uFEFF'); }
+            get { return Encoding.UTF8.GetString(Written.ToArray()); }
         }
     }
 
