@@ -40,7 +40,6 @@ namespace SubscriberServicesClient
         private System.Windows.Forms.Panel pnlTransaction;
         private System.Windows.Forms.Label lblStatus;
         private System.Windows.Forms.SaveFileDialog dlgSaveFile;
-        private System.ComponentModel.IContainer components = null;
 
         private readonly Dictionary<string, string> _endpointAddresses = new Dictionary<string, string>();
 
@@ -193,15 +192,6 @@ namespace SubscriberServicesClient
         {
             foreach (TransactionDataControl control in pnlTransaction.Controls)
                 control.ResizeContents(pnlTransaction.ClientSize);
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
 
         private void InitializeComponent()
