@@ -52,8 +52,9 @@ namespace SubscriberServicesClient
         }
 
         /// <summary>
-        /// Opens a fresh client for each call and always closes it afterwards, even if the call
-        /// throws. If creating the client fails, svc stays null and nothing is closed.
+        /// Opens a fresh client for each call and always releases it afterwards, even if the call
+        /// throws: a faulted client is aborted, since closing it would throw and hide the call's
+        /// error. If creating the client fails, svc stays null and nothing is released.
         /// </summary>
         private T Execute<T>(Func<DalrivioSubscriptionServiceClient, T> f)
         {
@@ -65,7 +66,9 @@ namespace SubscriberServicesClient
             }
             finally
             {
-                if (svc != null)
+                if (svc != null && svc.State == CommunicationState.Faulted)
+                    svc.Abort();
+                else if (svc != null)
                     svc.Close();
             }
         }
