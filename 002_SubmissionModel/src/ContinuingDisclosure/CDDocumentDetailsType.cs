@@ -43,8 +43,7 @@ namespace SubmissionModel.ContinuingDisclosure
     {
       get
       {
-        UnderlyingFilesType[] result = this.underlyingFilesField;
-        return result;
+        return this.underlyingFilesField;
       }
       set
       {
@@ -56,8 +55,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string DocumentIdentifier {
       get {
-        string result = this.documentIdentifierField;
-        return result;
+        return this.documentIdentifierField;
       }
       set {
         this.documentIdentifierField = value;
@@ -70,8 +68,7 @@ namespace SubmissionModel.ContinuingDisclosure
     {
       get
       {
-        SubmissionModel.Shared.DocumentStatusType result = this.documentStatusField;
-        return result;
+        return this.documentStatusField;
       }
       set
       {
@@ -83,8 +80,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime DocumentPostingDate {
       get {
-        System.DateTime result = this.documentPostingDateField;
-        return result;
+        return this.documentPostingDateField;
       }
       set {
         this.documentPostingDateField = value;
@@ -95,8 +91,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime DocumentArchiveDate {
       get {
-        System.DateTime result = this.documentArchiveDateField;
-        return result;
+        return this.documentArchiveDateField;
       }
       set {
         this.documentArchiveDateField = value;
@@ -107,8 +102,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime DocumentRemoveDate {
       get {
-        System.DateTime result = this.documentRemoveDateField;
-        return result;
+        return this.documentRemoveDateField;
       }
       set {
         this.documentRemoveDateField = value;

@@ -39,8 +39,7 @@ namespace SubmissionModel.ContinuingDisclosure
     {
       get
       {
-        SubmissionModel.Shared.DisclosureIndexingDataDetailsType result = this.disclosureIndexingDataField;
-        return result;
+        return this.disclosureIndexingDataField;
       }
       set
       {
@@ -52,8 +51,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlElementAttribute()]
     public SubmissionModel.Shared.ContactInformationType[] ContactInformation {
       get {
-        SubmissionModel.Shared.ContactInformationType[] result = this.contactInformationField;
-        return result;
+        return this.contactInformationField;
       }
       set {
         this.contactInformationField = value;
@@ -64,8 +62,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlElementAttribute()]
     public CDDocumentDetailsType[] Document {
       get {
-        CDDocumentDetailsType[] result = this.documentField;
-        return result;
+        return this.documentField;
       }
       set {
         this.documentField = value;
@@ -76,8 +73,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string SubmissionIdentifier {
       get {
-        string result = this.submissionIdentifierField;
-        return result;
+        return this.submissionIdentifierField;
       }
       set {
         this.submissionIdentifierField = value;
@@ -90,8 +86,7 @@ namespace SubmissionModel.ContinuingDisclosure
     {
       get
       {
-        SubmissionModel.Shared.SubmissionStatusType result = this.submissionStatusField;
-        return result;
+        return this.submissionStatusField;
       }
       set
       {
@@ -103,8 +98,7 @@ namespace SubmissionModel.ContinuingDisclosure
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public System.DateTime SubmissionTransactionDateTime {
       get {
-        System.DateTime result = this.submissionTransactionDateTimeField;
-        return result;
+        return this.submissionTransactionDateTimeField;
       }
       set {
         this.submissionTransactionDateTimeField = value;

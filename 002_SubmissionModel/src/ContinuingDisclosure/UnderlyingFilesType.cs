@@ -18,8 +18,7 @@ namespace SubmissionModel.ContinuingDisclosure
     {
       get
       {
-        SubmissionModel.Shared.FileDetailsType[] result = this.fileField;
-        return result;
+        return this.fileField;
       }
       set
       {

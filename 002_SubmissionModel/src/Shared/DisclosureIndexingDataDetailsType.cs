@@ -29,8 +29,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlElementAttribute()]
     public DisclosureDetailsType[] Disclosure {
       get {
-        DisclosureDetailsType[] result = this.disclosureField;
-        return result;
+        return this.disclosureField;
       }
       set {
         this.disclosureField = value;
@@ -43,8 +42,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        SecuritiesDetailsType result = this.securitiesField;
-        return result;
+        return this.securitiesField;
       }
       set
       {
@@ -56,8 +54,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlElementAttribute()]
     public ObligatedPersonsForContinuingDisclosureFilingType ObligatedPersonsForContinuingDisclosureFiling {
       get {
-        ObligatedPersonsForContinuingDisclosureFilingType result = this.obligatedPersonsForContinuingDisclosureFilingField;
-        return result;
+        return this.obligatedPersonsForContinuingDisclosureFilingField;
       }
       set {
         this.obligatedPersonsForContinuingDisclosureFilingField = value;
@@ -99,8 +96,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        PeriodDetailsType result = this.periodTypeField;
-        return result;
+        return this.periodTypeField;
       }
       set
       {
@@ -114,8 +110,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        System.DateTime result = this.asOfDateField;
-        return result;
+        return this.asOfDateField;
       }
       set
       {
@@ -127,8 +122,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime BeginningDate {
       get {
-        System.DateTime result = this.beginningDateField;
-        return result;
+        return this.beginningDateField;
       }
       set {
         this.beginningDateField = value;
@@ -139,8 +133,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime EndingDate {
       get {
-        System.DateTime result = this.endingDateField;
-        return result;
+        return this.endingDateField;
       }
       set {
         this.endingDateField = value;

@@ -62,8 +62,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string FileIdentifier {
       get {
-        string result = this.fileIdentifierField;
-        return result;
+        return this.fileIdentifierField;
       }
       set {
         this.fileIdentifierField = value;
@@ -74,8 +73,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="integer")]
     public string FileOrder {
       get {
-        string result = this.fileOrderField;
-        return result;
+        return this.fileOrderField;
       }
       set {
         this.fileOrderField = value;
@@ -86,8 +84,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public DocumentStatusType FileStatus {
       get {
-        DocumentStatusType result = this.fileStatusField;
-        return result;
+        return this.fileStatusField;
       }
       set {
         this.fileStatusField = value;
@@ -98,8 +95,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime FilePostingDate {
       get {
-        System.DateTime result = this.filePostingDateField;
-        return result;
+        return this.filePostingDateField;
       }
       set {
         this.filePostingDateField = value;
@@ -110,8 +106,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime FileArchiveDate {
       get {
-        System.DateTime result = this.fileArchiveDateField;
-        return result;
+        return this.fileArchiveDateField;
       }
       set {
         this.fileArchiveDateField = value;
@@ -122,8 +117,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime FileRemoveDate {
       get {
-        System.DateTime result = this.fileRemoveDateField;
-        return result;
+        return this.fileRemoveDateField;
       }
       set {
         this.fileRemoveDateField = value;
@@ -134,8 +128,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime EffectiveDate {
       get {
-        System.DateTime result = this.effectiveDateField;
-        return result;
+        return this.effectiveDateField;
       }
       set {
         this.effectiveDateField = value;
@@ -146,8 +139,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime DateReceivedFromIssuer {
       get {
-        System.DateTime result = this.dateReceivedFromIssuerField;
-        return result;
+        return this.dateReceivedFromIssuerField;
       }
       set {
         this.dateReceivedFromIssuerField = value;
@@ -158,8 +150,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public FileType FileType {
       get {
-        FileType result = this.fileTypeField;
-        return result;
+        return this.fileTypeField;
       }
       set {
         this.fileTypeField = value;
@@ -170,8 +161,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string FileDescription {
       get {
-        string result = this.fileDescriptionField;
-        return result;
+        return this.fileDescriptionField;
       }
       set {
         this.fileDescriptionField = value;
@@ -182,8 +172,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime FileStatusDate {
       get {
-        System.DateTime result = this.fileStatusDateField;
-        return result;
+        return this.fileStatusDateField;
       }
       set {
         this.fileStatusDateField = value;
@@ -194,8 +183,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime DocumentReceivedDate {
       get {
-        System.DateTime result = this.documentReceivedDateField;
-        return result;
+        return this.documentReceivedDateField;
       }
       set {
         this.documentReceivedDateField = value;

@@ -63,8 +63,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        ObligatedPersonDetailsType result = this.obligatedPersonTypeField;
-        return result;
+        return this.obligatedPersonTypeField;
       }
       set
       {
@@ -77,8 +76,7 @@ namespace SubmissionModel.Shared
     public string NameOfObligatedPersonForContinuingDisclosureFiling
     {
       get {
-        string result = this.nameOfObligatedPersonForContinuingDisclosureFilingField;
-        return result;
+        return this.nameOfObligatedPersonForContinuingDisclosureFilingField;
       }
       set {
         this.nameOfObligatedPersonForContinuingDisclosureFilingField = value;
@@ -91,8 +89,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        DaysPostFiscalYearEndType result = this.reportingScheduleDaysPostFiscalYearEndField;
-        return result;
+        return this.reportingScheduleDaysPostFiscalYearEndField;
       }
       set
       {
@@ -106,8 +103,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        MonthType result = this.reportingScheduleFiscalYearEndMonthField;
-        return result;
+        return this.reportingScheduleFiscalYearEndMonthField;
       }
       set
       {
@@ -120,8 +116,7 @@ namespace SubmissionModel.Shared
     public string ReportingScheduleFiscalYearEndDay
     {
       get {
-        string result = this.reportingScheduleFiscalYearEndDayField;
-        return result;
+        return this.reportingScheduleFiscalYearEndDayField;
       }
       set {
         this.reportingScheduleFiscalYearEndDayField = value;
@@ -132,8 +127,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string ReportingScheduleAdditionalInformation {
       get {
-        string result = this.reportingScheduleAdditionalInformationField;
-        return result;
+        return this.reportingScheduleAdditionalInformationField;
       }
       set {
         this.reportingScheduleAdditionalInformationField = value;
@@ -146,8 +140,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        string result = this.organizationURLField;
-        return result;
+        return this.organizationURLField;
       }
       set
       {
@@ -160,8 +153,7 @@ namespace SubmissionModel.Shared
     public string OrganizationURLAdditionalInformation
     {
       get {
-        string result = this.organizationURLAdditionalInformationField;
-        return result;
+        return this.organizationURLAdditionalInformationField;
       }
       set {
         this.organizationURLAdditionalInformationField = value;
@@ -174,8 +166,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        ReportingGAAPStandardType result = this.reportingGAAPStandardField;
-        return result;
+        return this.reportingGAAPStandardField;
       }
       set
       {
@@ -187,8 +178,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string ReportingGAAPStandardAdditionalInformation {
       get {
-        string result = this.reportingGAAPStandardAdditionalInformationField;
-        return result;
+        return this.reportingGAAPStandardAdditionalInformationField;
       }
       set {
         this.reportingGAAPStandardAdditionalInformationField = value;

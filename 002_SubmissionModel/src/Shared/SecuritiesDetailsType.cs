@@ -23,8 +23,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        SecurityDetailsType[] result = this.securityField;
-        return result;
+        return this.securityField;
       }
       set
       {
@@ -38,8 +37,7 @@ namespace SubmissionModel.Shared
     {
       get
       {
-        SecurityTypes result = this.securityTypeField;
-        return result;
+        return this.securityTypeField;
       }
       set
       {

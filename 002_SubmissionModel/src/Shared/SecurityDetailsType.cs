@@ -43,8 +43,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string CUSIP9 {
       get {
-        string result = this.cusip9Field;
-        return result;
+        return this.cusip9Field;
       }
       set {
         this.cusip9Field = value;
@@ -55,8 +54,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string CUSIP6 {
       get {
-        string result = this.cusip6Field;
-        return result;
+        return this.cusip6Field;
       }
       set {
         this.cusip6Field = value;
@@ -68,8 +66,7 @@ namespace SubmissionModel.Shared
     public string IssuerName
     {
       get {
-        string result = this.issuerNameField;
-        return result;
+        return this.issuerNameField;
       }
       set {
         this.issuerNameField = value;
@@ -80,8 +77,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string IssueDescription {
       get {
-        string result = this.issueDescriptionField;
-        return result;
+        return this.issueDescriptionField;
       }
       set {
         this.issueDescriptionField = value;
@@ -92,8 +88,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string IssuerState {
       get {
-        string result = this.issuerStateField;
-        return result;
+        return this.issuerStateField;
       }
       set {
         this.issuerStateField = value;
@@ -104,8 +99,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute(DataType="date")]
     public System.DateTime IssueDatedDate {
       get {
-        System.DateTime result = this.issueDatedDateField;
-        return result;
+        return this.issueDatedDateField;
       }
       set {
         this.issueDatedDateField = value;
@@ -116,8 +110,7 @@ namespace SubmissionModel.Shared
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public FRSecurityStatusType SecurityStatus {
       get {
-        FRSecurityStatusType result = this.securityStatusField;
-        return result;
+        return this.securityStatusField;
       }
       set {
         this.securityStatusField = value;

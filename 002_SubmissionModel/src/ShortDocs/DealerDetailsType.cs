@@ -18,8 +18,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string AgentMSRBID {
       get {
-        string result = this.agentMSRBIDField;
-        return result;
+        return this.agentMSRBIDField;
       }
       set {
         this.agentMSRBIDField = value;
@@ -30,8 +29,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string DealerMSRBID {
       get {
-        string result = this.dealerMSRBIDField;
-        return result;
+        return this.dealerMSRBIDField;
       }
       set {
         this.dealerMSRBIDField = value;

@@ -30,8 +30,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlArrayItemAttribute("File", IsNullable=false)]
     public SubmissionModel.Shared.FileDetailsType[] UnderlyingFiles {
       get {
-        SubmissionModel.Shared.FileDetailsType[] result = this.underlyingFilesField;
-        return result;
+        return this.underlyingFilesField;
       }
       set {
         this.underlyingFilesField = value;
@@ -43,8 +42,7 @@ namespace SubmissionModel.ShortDocs
     public ShortDocumentType DocumentType
     {
       get {
-        ShortDocumentType result = this.documentTypeField;
-        return result;
+        return this.documentTypeField;
       }
       set {
         this.documentTypeField = value;
@@ -57,8 +55,7 @@ namespace SubmissionModel.ShortDocs
     {
       get
       {
-        TransitionPeriodFlagType result = this.transitionPeriodFlagField;
-        return result;
+        return this.transitionPeriodFlagField;
       }
       set
       {
@@ -70,8 +67,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public DocumentRequiredToBeSubmittedIsNotAvailableFlagType DocumentRequiredToBeSubmittedIsNotAvailableFlag {
       get {
-        DocumentRequiredToBeSubmittedIsNotAvailableFlagType result = this.documentRequiredToBeSubmittedIsNotAvailableFlagField;
-        return result;
+        return this.documentRequiredToBeSubmittedIsNotAvailableFlagField;
       }
       set {
         this.documentRequiredToBeSubmittedIsNotAvailableFlagField = value;

@@ -24,8 +24,7 @@ namespace SubmissionModel.ShortDocs
     {
       get
       {
-        SubmissionModel.Shared.SecurityDetailsType[] result = this.securityField;
-        return result;
+        return this.securityField;
       }
       set
       {
@@ -39,8 +38,7 @@ namespace SubmissionModel.ShortDocs
     {
       get
       {
-        InstrumentType result = this.instrumentTypeField;
-        return result;
+        return this.instrumentTypeField;
       }
       set
       {

@@ -40,8 +40,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public SubmissionModel.Shared.SubmissionStatusType SubmissionStatus {
       get {
-        SubmissionModel.Shared.SubmissionStatusType result = this.submissionStatusField;
-        return result;
+        return this.submissionStatusField;
       }
       set {
         this.submissionStatusField = value;
@@ -52,8 +51,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public System.DateTime SubmissionTransactionDateTime {
       get {
-        System.DateTime result = this.submissionTransactionDateTimeField;
-        return result;
+        return this.submissionTransactionDateTimeField;
       }
       set {
         this.submissionTransactionDateTimeField = value;
@@ -64,8 +62,7 @@ namespace SubmissionModel.ShortDocs
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string SubmissionIdentifier {
       get {
-        string result = this.submissionIdentifierField;
-        return result;
+        return this.submissionIdentifierField;
       }
       set {
         this.submissionIdentifierField = value;
@@ -75,8 +72,7 @@ namespace SubmissionModel.ShortDocs
     /// <remarks/>
     public ShortSecuritiesDetailsType Securities {
       get {
-        ShortSecuritiesDetailsType result = this.securitiesField;
-        return result;
+        return this.securitiesField;
       }
       set {
         this.securitiesField = value;
@@ -86,8 +82,7 @@ namespace SubmissionModel.ShortDocs
     /// <remarks/>
     public ShortDocumentDetailsType Document {
       get {
-        ShortDocumentDetailsType result = this.documentField;
-        return result;
+        return this.documentField;
       }
       set {
         this.documentField = value;
@@ -97,8 +92,7 @@ namespace SubmissionModel.ShortDocs
     /// <remarks/>
     public DealerDetailsType Dealer {
       get {
-        DealerDetailsType result = this.dealerField;
-        return result;
+        return this.dealerField;
       }
       set {
         this.dealerField = value;
