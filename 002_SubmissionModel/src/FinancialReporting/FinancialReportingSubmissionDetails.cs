@@ -9,8 +9,7 @@ namespace SubmissionModel.FinancialReporting
     /// appear in the XML.
     /// </summary>
     [XmlRoot("FinancialReportingSubmission")]
-    public class
-        FinancialReportingSubmissionDetailsType
+    public class FinancialReportingSubmissionDetailsType
     {
         [XmlAttribute] public string SubmissionIdentifier { get; set; }
 

@@ -25,7 +25,7 @@ namespace SubscriberServicesClient.Helpers
             X509Store store = CertificateStore;
             try
             {
-                List<string> Certificatelist = new List<string>();
+                List<string> certificateList = new List<string>();
 
                 store.Open(OpenFlags.ReadOnly);
                 foreach (X509Certificate2 certificate in store.Certificates)
@@ -36,12 +36,12 @@ namespace SubscriberServicesClient.Helpers
                         // Drops the first three characters, which is the "CN=" prefix when the
                         // subject starts with it. This trimmed name is what the user picks and
                         // passes back later.
-                        Certificatelist.Add(certificate.Subject.Substring(3));
+                        certificateList.Add(certificate.Subject.Substring(3));
                     }
 
                 }
 
-                return Certificatelist;
+                return certificateList;
             }
             finally
             {
